@@ -1375,4 +1375,767 @@ namespace pepXML.Generated {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class nameValueType {
+        
+        private string nameField;
+        
+        private string valueField;
+        
+        private string typeField;
+        
+        private string valueField1;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField1;
+            }
+            set {
+                this.valueField1 = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class altProteinDataType {
+        
+        private subInfoDataType[] aminoacid_substitutionField;
+        
+        private string proteinField;
+        
+        private string protein_descrField;
+        
+        private string num_tol_termField;
+        
+        private double protein_mwField;
+        
+        private bool protein_mwFieldSpecified;
+        
+        private string peptide_prev_aaField;
+        
+        private string peptide_next_aaField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("aminoacid_substitution")]
+        public subInfoDataType[] aminoacid_substitution {
+            get {
+                return this.aminoacid_substitutionField;
+            }
+            set {
+                this.aminoacid_substitutionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string protein {
+            get {
+                return this.proteinField;
+            }
+            set {
+                this.proteinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string protein_descr {
+            get {
+                return this.protein_descrField;
+            }
+            set {
+                this.protein_descrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string num_tol_term {
+            get {
+                return this.num_tol_termField;
+            }
+            set {
+                this.num_tol_termField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double protein_mw {
+            get {
+                return this.protein_mwField;
+            }
+            set {
+                this.protein_mwField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool protein_mwSpecified {
+            get {
+                return this.protein_mwFieldSpecified;
+            }
+            set {
+                this.protein_mwFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_prev_aa {
+            get {
+                return this.peptide_prev_aaField;
+            }
+            set {
+                this.peptide_prev_aaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_next_aa {
+            get {
+                return this.peptide_next_aaField;
+            }
+            set {
+                this.peptide_next_aaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class subInfoDataType {
+        
+        private string positionField;
+        
+        private string orig_aaField;
+        
+        private string num_tol_termField;
+        
+        private string peptide_prev_aaField;
+        
+        private string peptide_next_aaField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string orig_aa {
+            get {
+                return this.orig_aaField;
+            }
+            set {
+                this.orig_aaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string num_tol_term {
+            get {
+                return this.num_tol_termField;
+            }
+            set {
+                this.num_tol_termField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_prev_aa {
+            get {
+                return this.peptide_prev_aaField;
+            }
+            set {
+                this.peptide_prev_aaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_next_aa {
+            get {
+                return this.peptide_next_aaField;
+            }
+            set {
+                this.peptide_next_aaField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class modInfoDataType {
+        
+        private subInfoDataType[] aminoacid_substitutionField;
+        
+        private modInfoDataTypeMod_aminoacid_mass[] mod_aminoacid_massField;
+        
+        private double mod_nterm_massField;
+        
+        private bool mod_nterm_massFieldSpecified;
+        
+        private double mod_cterm_massField;
+        
+        private bool mod_cterm_massFieldSpecified;
+        
+        private string modified_peptideField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("aminoacid_substitution")]
+        public subInfoDataType[] aminoacid_substitution {
+            get {
+                return this.aminoacid_substitutionField;
+            }
+            set {
+                this.aminoacid_substitutionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("mod_aminoacid_mass")]
+        public modInfoDataTypeMod_aminoacid_mass[] mod_aminoacid_mass {
+            get {
+                return this.mod_aminoacid_massField;
+            }
+            set {
+                this.mod_aminoacid_massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double mod_nterm_mass {
+            get {
+                return this.mod_nterm_massField;
+            }
+            set {
+                this.mod_nterm_massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mod_nterm_massSpecified {
+            get {
+                return this.mod_nterm_massFieldSpecified;
+            }
+            set {
+                this.mod_nterm_massFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double mod_cterm_mass {
+            get {
+                return this.mod_cterm_massField;
+            }
+            set {
+                this.mod_cterm_massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mod_cterm_massSpecified {
+            get {
+                return this.mod_cterm_massFieldSpecified;
+            }
+            set {
+                this.mod_cterm_massFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string modified_peptide {
+            get {
+                return this.modified_peptideField;
+            }
+            set {
+                this.modified_peptideField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class modInfoDataTypeMod_aminoacid_mass {
+        
+        private string positionField;
+        
+        private double massField;
+        
+        private string sourceField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="nonNegativeInteger")]
+        public string position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double mass {
+            get {
+                return this.massField;
+            }
+            set {
+                this.massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string source {
+            get {
+                return this.sourceField;
+            }
+            set {
+                this.sourceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum engineType {
+        
+        SEQUEST,
+        
+        MASCOT,
+        
+        Comet,
+        
+        SpectraST,
+        
+        PROBID,
+        
+        OMSSA,
+        
+        YABSE,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("MS-GFDB")]
+        MSGFDB,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("MS-GF+")]
+        MSGF,
+        
+        MyriMatch,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("X! Tandem (k-score)")]
+        XTandemkscore,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("X! Tandem")]
+        XTandem,
+        
+        InsPecT,
+        
+        ProteinPilot,
+        
+        ProteinLynx,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Spectrum Mill")]
+        SpectrumMill,
+        
+        greylag,
+        
+        Phenyx,
+        
+        Proteios,
+        
+        Crux,
+        
+        Tide,
+        
+        Kojak,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum massType {
+        
+        monoisotopic,
+        
+        average,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum aa_symbolType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
+        Item8,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("9")]
+        Item9,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("#")]
+        Item,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("@")]
+        Item10,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("*")]
+        Item11,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("~")]
+        Item12,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("'")]
+        Item13,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("''")]
+        Item14,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("$")]
+        Item15,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("!")]
+        Item16,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("^")]
+        Item17,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("?")]
+        Item18,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum term_symbolType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute(",")]
+        Item,
+        
+        [System.Xml.Serialization.XmlEnumAttribute(";")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute(":")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("^")]
+        Item3,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum activationMethodType {
+        
+        ETD,
+        
+        ECD,
+        
+        CID,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("ETD/CID")]
+        ETDCID,
+        
+        HCD,
+        
+        PQD,
+        
+        IRMPD,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum msms_pipeline_analysisMsms_run_summaryCross_linkerIsotope_labeled {
+        
+        Y,
+        
+        N,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum msms_pipeline_analysisMsms_run_summarySearch_summarySearch_databaseType {
+        
+        AA,
+        
+        NA,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitAnalysis_result {
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        private string analysisField;
+        
+        private uint idField;
+        
+        public msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitAnalysis_result() {
+            this.idField = ((uint)(1));
+        }
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string analysis {
+            get {
+                return this.analysisField;
+            }
+            set {
+                this.analysisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(typeof(uint), "1")]
+        public uint id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public partial class msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitXlinkLinked_peptide {
+        
+        private altProteinDataType[] alternative_proteinField;
+        
+        private modInfoDataType modification_infoField;
+        
+        private nameValueType[] xlink_scoreField;
+        
+        private string peptideField;
+        
+        private string peptide_prev_aaField;
+        
+        private string peptide_next_aaField;
+        
+        private string proteinField;
+        
+        private uint num_tot_proteinsField;
+        
+        private float calc_neutral_pep_massField;
+        
+        private float complement_massField;
+        
+        private string designationField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("alternative_protein")]
+        public altProteinDataType[] alternative_protein {
+            get {
+                return this.alternative_proteinField;
+            }
+            set {
+                this.alternative_proteinField = value;
+            }
+        }
+        
+        public modInfoDataType modification_info {
+            get {
+                return this.modification_infoField;
+            }
+            set {
+                this.modification_infoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("xlink_score")]
+        public nameValueType[] xlink_score {
+            get {
+                return this.xlink_scoreField;
+            }
+            set {
+                this.xlink_scoreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide {
+            get {
+                return this.peptideField;
+            }
+            set {
+                this.peptideField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_prev_aa {
+            get {
+                return this.peptide_prev_aaField;
+            }
+            set {
+                this.peptide_prev_aaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string peptide_next_aa {
+            get {
+                return this.peptide_next_aaField;
+            }
+            set {
+                this.peptide_next_aaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string protein {
+            get {
+                return this.proteinField;
+            }
+            set {
+                this.proteinField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint num_tot_proteins {
+            get {
+                return this.num_tot_proteinsField;
+            }
+            set {
+                this.num_tot_proteinsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float calc_neutral_pep_mass {
+            get {
+                return this.calc_neutral_pep_massField;
+            }
+            set {
+                this.calc_neutral_pep_massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float complement_mass {
+            get {
+                return this.complement_massField;
+            }
+            set {
+                this.complement_massField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string designation {
+            get {
+                return this.designationField;
+            }
+            set {
+                this.designationField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitXlink_type {
+        
+        na,
+        
+        xl,
+        
+        loop,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://regis-web.systemsbiology.net/pepXML")]
+    public enum msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitIs_rejected {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("0")]
+        Item0,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+    }
 }
