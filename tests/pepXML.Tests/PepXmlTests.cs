@@ -36,8 +36,8 @@ public class PepXmlTests
     static T RoundTrip<T>(string xml)
     {
         var value = Read<T>(xml);
-        var element = XElement.Parse(xml).Name.LocalName;
-        Assert.Equal(Plain(XElement.Parse(xml)), Plain(Write(element, value)));
+        var expected = XElement.Parse(xml);
+        Assert.Equal(Plain(expected), Plain(Write(expected.Name.LocalName, value)));
         return value;
     }
 
