@@ -972,7 +972,7 @@ namespace pepXML.Generated {
         private uint search_idField;
         
         public msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_result() {
-            this.search_idField = ((uint)(1));
+            this.search_idField = 1;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("search_hit")]
@@ -1941,7 +1941,7 @@ namespace pepXML.Generated {
         private uint idField;
         
         public msms_pipeline_analysisMsms_run_summarySpectrum_querySearch_resultSearch_hitAnalysis_result() {
-            this.idField = ((uint)(1));
+            this.idField = 1;
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute()]
